@@ -1,0 +1,9 @@
+namespace DataTool.IDAL
+{
+    /// <summary>
+    /// LinkPoint数据层接口。
+    /// </summary>
+    public interface ILinkPoint
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DataTool.IDAL
+{
+    /// <summary>
+    /// OperatorTask数据层接口。
+    /// </summary>
+    public interface IOperatorTask
+    {
+    }
+}
