@@ -15,7 +15,8 @@ namespace DataTool.Example
         public static void Main(string[] args)
         {
             DataAccess.AssemblyPath = args.Length > 0 ? args[0] : "DataTool.Example";
-            Print("CreateSysManage", DataAccess.CreateSysManage());
+            var sysManage = DataAccess.CreateSysManage();
+            Print("CreateSysManage", sysManage);
             Print("CreateDepartment", DataAccess.CreateDepartment());
             Print("CreateGroupPerson", DataAccess.CreateGroupPerson());
             Print("CreateIDTypes", DataAccess.CreateIDTypes());
@@ -45,7 +46,7 @@ namespace DataTool.Example
             Print("CreateTaskWeekLoop", DataAccess.CreateTaskWeekLoop());
             Print("CreateWeekLoop", DataAccess.CreateWeekLoop());
             Console.WriteLine("second CreateSysManage same object: "
-                + ReferenceEquals(DataAccess.CreateSysManage(), DataAccess.CreateSysManage()));
+                + ReferenceEquals(sysManage, DataAccess.CreateSysManage()));
             Print("GetCache(" + DataAccess.AssemblyPath + ".SysManage)",
                 DataCache.GetCache(DataAccess.AssemblyPath + ".SysManage"));
         }
