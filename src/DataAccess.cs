@@ -21,8 +21,8 @@ namespace DataTool.DALFactory
         /// </summary>
         public static string AssemblyPath
         {
-            get { return DataAccess.assemblyPath; }
-            set { DataAccess.assemblyPath = value; }
+            get { return assemblyPath; }
+            set { assemblyPath = value; }
         }
 
         /// <summary>
